@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.ServiceModel.Web;
+using System.Text;
+using HealthLineApi.ReturnContracts;
+
+namespace HealthLineApi.Authorization
+{
+    public class CustomAuthorization
+    {
+        NorvefenEntities db = new NorvefenEntities();
+
+        public SimpleResult AuthorizationCheck()
+        {
+            SimpleResult res = new SimpleResult();
+            string authHeader;
+            authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
+            if (authHeader != null && authHeader != string.Empty)
+            {
+                if (authHeader.Contains("Basic"))
+                {
+                    var credentials = authHeader.Substring(6);
+                    string[] endoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(':');
+                    Tuple<string, string> user = new Tuple<string, string>(endoded[0], endoded[1]);
+                    var loginDetail = db.LabOnBoardings.Where(t => t.LabUsername == user.Item1 && t.LabPassword == user.Item2).FirstOrDefault();
+                    if (loginDetail != null)
+                    {
+                        res.Message = "Success";
+                        res.ResponseCode = "0000";
+                        return res;
+                    }
+                    else
+                    {
+                        res.Message = ("Invalid Credentials.");
+                        res.ResponseCode = "0005";
+                        return res;
+                    }
+                }
+                else
+                {
+                    res.Message = ("Invalid Authorization type provided.").ToString();
+                    res.ResponseCode = "0011";
+                    return res;
+                }
+            }
+            else
+            {
+                res.Message = ("Please Provide the Header.").ToString();
+                res.ResponseCode = "0020";
+                return res;
+            }
+        }
+        public SimpleResult AuthorizationCheckInApp()
+        {
+            SimpleResult res = new SimpleResult();
+            string authHeader;
+            authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
+            if (authHeader != null && authHeader != string.Empty)
+            {
+                if (authHeader.Contains("Basic"))
+                {
+                    var credentials = authHeader.Substring(6);
+                    string[] endoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(':');
+                    Tuple<string, string> user = new Tuple<string, string>(endoded[0], endoded[1]);
+                    if (user.Item1 == "YOUR_APP_USERNAME" && user.Item2 == "YOUR_APP_PASSWORD")
+                    {
+                        res.Message = "Success";
+                        res.ResponseCode = "0000";
+                        return res;
+                    }
+                    else
+                    {
+                        res.Message = ("Invalid Credentials.");
+                        res.ResponseCode = "0005";
+                        return res;
+                    }
+                }
+                else
+                {
+                    res.Message = ("Invalid Authorization type provided.").ToString();
+                    res.ResponseCode = "0011";
+                    return res;
+                }
+            }
+            else
+            {
+                res.Message = ("Please Provide the Header.").ToString();
+                res.ResponseCode = "0020";
+                return res;
+            }
+        }
+    }
+}
