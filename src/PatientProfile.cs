@@ -45,7 +45,7 @@ namespace HealthLineApi
             this.Healthline_PatientQuestions = new HashSet<Healthline_PatientQuestions>();
             this.HealthWaterRecords = new HashSet<HealthWaterRecord>();
             this.InitialClaimRasings = new HashSet<InitialClaimRasing>();
-            this.JcashFamilyDetails = new HashSet<JcashFamilyDetail>();
+            this.JcashFamilyDetails = new HashSet<DorrilinFamilyDetail>();
             this.EldeFenAppointmentTransfers = new HashSet<EldeFenAppointmentTransfer>();
             this.Patient_History = new HashSet<Patient_History>();
             this.PatientAllergies = new HashSet<PatientAllergy>();
@@ -149,7 +149,7 @@ namespace HealthLineApi
         public virtual ICollection<Healthline_PatientQuestions> Healthline_PatientQuestions { get; set; }
         public virtual ICollection<HealthWaterRecord> HealthWaterRecords { get; set; }
         public virtual ICollection<InitialClaimRasing> InitialClaimRasings { get; set; }
-        public virtual ICollection<JcashFamilyDetail> JcashFamilyDetails { get; set; }
+        public virtual ICollection<DorrilinFamilyDetail> JcashFamilyDetails { get; set; }
         public virtual ICollection<EldeFenAppointmentTransfer> EldeFenAppointmentTransfers { get; set; }
         public virtual ICollection<Patient_History> Patient_History { get; set; }
         public virtual ICollection<PatientAllergy> PatientAllergies { get; set; }

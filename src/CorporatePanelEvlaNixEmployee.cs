@@ -1,0 +1,6 @@
+namespace HealthLineApi
+{
+    public class CorporatePanelEvlaNixEmployee
+    {
+    }
+}
