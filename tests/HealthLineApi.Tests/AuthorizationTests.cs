@@ -1,16 +1,28 @@
 using System;
+using System.Configuration;
+using System.Data.Entity.Core.EntityClient;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.ServiceModel.Web;
 using System.Text;
+using Npgsql;
 using Xunit;
 
 namespace HealthLineApi.Tests
 {
+    /// <summary>
+    /// Each test opens the real service on a free 127.0.0.1 port and calls it over HTTP.
+    /// </summary>
     public class AuthorizationTests : IDisposable
     {
+        /// <summary>
+        /// The database of the program's own NorvefenEntities connection string, read before the
+        /// service first runs: under Mono, the test's config is no longer seen once it has.
+        /// </summary>
+        static readonly string ConnectionString = new EntityConnectionStringBuilder(ConfigurationManager.ConnectionStrings["NorvefenEntities"].ConnectionString).ProviderConnectionString;
+
         readonly WebServiceHost host;
         readonly HttpClient client = new HttpClient();
 
@@ -30,6 +42,38 @@ namespace HealthLineApi.Tests
             host.Close();
         }
 
+        [Fact]
+        public void AppCheckAcceptsOnlyTheAppPair()
+        {
+            AssertCheck("AuthorizationCheckInApp", "YOUR_APP_USERNAME", "YOUR_APP_PASSWORD");
+        }
+
+        [Fact]
+        public void LabCheckLooksThePairUpInLabOnBoardings()
+        {
+            string user = "lab-" + Guid.NewGuid().ToString("N");
+            Execute("INSERT INTO \"LabOnBoardings\" (\"LabName\", \"LabUsername\", \"LabPassword\") VALUES ('Test lab', @user, 'lab-password')", user);
+            try
+            {
+                AssertCheck("AuthorizationCheck", user, "lab-password");
+            }
+            finally
+            {
+                Execute("DELETE FROM \"LabOnBoardings\" WHERE \"LabUsername\" = @user", user);
+            }
+        }
+
+        /// <summary>
+        /// The pair gives 0000, a wrong password 0005, a Bearer header 0011 and no header 0020.
+        /// </summary>
+        void AssertCheck(string operation, string user, string password)
+        {
+            Assert.Equal("{\"Message\":\"Success\",\"ResponseCode\":\"0000\"}", Get(operation, Basic(user, password)));
+            Assert.Equal("{\"Message\":\"Invalid Credentials.\",\"ResponseCode\":\"0005\"}", Get(operation, Basic(user, password + "-wrong")));
+            Assert.Equal("{\"Message\":\"Invalid Authorization type provided.\",\"ResponseCode\":\"0011\"}", Get(operation, new AuthenticationHeaderValue("Bearer", "token")));
+            Assert.Equal("{\"Message\":\"Please Provide the Header.\",\"ResponseCode\":\"0020\"}", Get(operation, null));
+        }
+
         string Get(string operation, AuthenticationHeaderValue authorization)
         {
             HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, operation);
@@ -42,13 +86,15 @@ namespace HealthLineApi.Tests
             return new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.ASCII.GetBytes(user + ":" + password)));
         }
 
-        [Fact]
-        public void AppCheckAnswersEachHeaderCase()
+        static void Execute(string sql, string user)
         {
-            Assert.Equal("{\"Message\":\"Success\",\"ResponseCode\":\"0000\"}", Get("AuthorizationCheckInApp", Basic("YOUR_APP_USERNAME", "YOUR_APP_PASSWORD")));
-            Assert.Equal("{\"Message\":\"Invalid Credentials.\",\"ResponseCode\":\"0005\"}", Get("AuthorizationCheckInApp", Basic("YOUR_APP_USERNAME", "wrong")));
-            Assert.Equal("{\"Message\":\"Invalid Authorization type provided.\",\"ResponseCode\":\"0011\"}", Get("AuthorizationCheckInApp", new AuthenticationHeaderValue("Bearer", "token")));
-            Assert.Equal("{\"Message\":\"Please Provide the Header.\",\"ResponseCode\":\"0020\"}", Get("AuthorizationCheckInApp", null));
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConnectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+            {
+                command.Parameters.AddWithValue("user", user);
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
         }
     }
 }
