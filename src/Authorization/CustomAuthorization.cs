@@ -18,12 +18,12 @@ namespace HealthLineApi.Authorization
             authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
             if (authHeader != null && authHeader != string.Empty)
             {
-                if (authHeader.Contains("Basic"))
+                if (authHeader.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
                 {
                     var credentials = authHeader.Substring(6);
-                    string[] endoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(':');
+                    string[] endoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(new[] { ':' }, 2);
                     Tuple<string, string> user = new Tuple<string, string>(endoded[0], endoded[1]);
-                    var loginDetail = db.LabOnBoardings.Where(t => t.LabUsername == user.Item1 && t.LabPassword == user.Item2).FirstOrDefault();
+                    var loginDetail = db.LabOnBoardings.Where(t => t.LabUsername == user.Item1).AsEnumerable().Where(t => BCrypt.Net.BCrypt.Verify(user.Item2, t.LabPassword)).FirstOrDefault();
                     if (loginDetail != null)
                     {
                         res.Message = "Success";
@@ -58,10 +58,10 @@ namespace HealthLineApi.Authorization
             authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
             if (authHeader != null && authHeader != string.Empty)
             {
-                if (authHeader.Contains("Basic"))
+                if (authHeader.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
                 {
                     var credentials = authHeader.Substring(6);
-                    string[] endoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(':');
+                    string[] endoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(new[] { ':' }, 2);
                     Tuple<string, string> user = new Tuple<string, string>(endoded[0], endoded[1]);
                     if (user.Item1 == "YOUR_APP_USERNAME" && user.Item2 == "YOUR_APP_PASSWORD")
                     {

@@ -49,10 +49,10 @@ namespace HealthLineApi.Tests
         }
 
         [Fact]
-        public void LabCheckLooksThePairUpInLabOnBoardings()
+        public void LabCheckVerifiesThePasswordAgainstTheHashInLabOnBoardings()
         {
             string user = "lab-" + Guid.NewGuid().ToString("N");
-            Execute("INSERT INTO \"LabOnBoardings\" (\"LabName\", \"LabUsername\", \"LabPassword\") VALUES ('Test lab', @user, 'lab-password')", user);
+            Execute("INSERT INTO \"LabOnBoardings\" (\"LabName\", \"LabUsername\", \"LabPassword\") VALUES ('Test lab', @user, @hash)", user);
             try
             {
                 AssertCheck("AuthorizationCheck", user, "lab-password");
@@ -92,6 +92,7 @@ namespace HealthLineApi.Tests
             using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
             {
                 command.Parameters.AddWithValue("user", user);
+                command.Parameters.AddWithValue("hash", BCrypt.Net.BCrypt.HashPassword("lab-password"));
                 connection.Open();
                 command.ExecuteNonQuery();
             }
