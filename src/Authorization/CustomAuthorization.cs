@@ -23,7 +23,7 @@ namespace HealthLineApi.Authorization
                     var credentials = authHeader.Substring(6);
                     string[] endoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(new[] { ':' }, 2);
                     Tuple<string, string> user = new Tuple<string, string>(endoded[0], endoded[1]);
-                    var loginDetail = db.LabOnBoardings.Where(t => t.LabUsername == user.Item1).AsEnumerable().Where(t => BCrypt.Net.BCrypt.Verify(user.Item2, t.LabPassword)).FirstOrDefault();
+                    var loginDetail = db.LabOnBoardings.Where(t => t.LabUsername == user.Item1 && t.LabPassword != null).AsEnumerable().Where(t => BCrypt.Net.BCrypt.Verify(user.Item2, t.LabPassword)).FirstOrDefault();
                     if (loginDetail != null)
                     {
                         res.Message = "Success";
