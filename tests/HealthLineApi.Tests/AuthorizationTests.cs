@@ -52,14 +52,15 @@ namespace HealthLineApi.Tests
         public void LabCheckVerifiesThePasswordAgainstTheHashInLabOnBoardings()
         {
             string user = "lab-" + Guid.NewGuid().ToString("N");
-            Execute("INSERT INTO \"LabOnBoardings\" (\"LabName\", \"LabUsername\", \"LabPassword\") VALUES ('Test lab', @user, @hash)", user);
+            Execute("INSERT INTO \"LabOnBoardings\" (\"LabName\", \"LabUsername\", \"LabPassword\") VALUES ('Test lab', @user, @hash)",
+                new NpgsqlParameter("user", user), new NpgsqlParameter("hash", BCrypt.Net.BCrypt.HashPassword("lab-password")));
             try
             {
                 AssertCheck("AuthorizationCheck", user, "lab-password");
             }
             finally
             {
-                Execute("DELETE FROM \"LabOnBoardings\" WHERE \"LabUsername\" = @user", user);
+                Execute("DELETE FROM \"LabOnBoardings\" WHERE \"LabUsername\" = @user", new NpgsqlParameter("user", user));
             }
         }
 
@@ -86,13 +87,12 @@ namespace HealthLineApi.Tests
             return new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.ASCII.GetBytes(user + ":" + password)));
         }
 
-        static void Execute(string sql, string user)
+        static void Execute(string sql, params NpgsqlParameter[] parameters)
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(ConnectionString))
             using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
             {
-                command.Parameters.AddWithValue("user", user);
-                command.Parameters.AddWithValue("hash", BCrypt.Net.BCrypt.HashPassword("lab-password"));
+                command.Parameters.AddRange(parameters);
                 connection.Open();
                 command.ExecuteNonQuery();
             }
