@@ -14,15 +14,14 @@ namespace HealthLineApi.Authorization
         public SimpleResult AuthorizationCheck()
         {
             SimpleResult res = new SimpleResult();
-            string authHeader;
-            authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
+            string authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
             if (authHeader != null && authHeader != string.Empty)
             {
                 if (authHeader.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
                 {
                     var credentials = authHeader.Substring(6);
-                    string[] endoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(new[] { ':' }, 2);
-                    Tuple<string, string> user = new Tuple<string, string>(endoded[0], endoded[1]);
+                    string[] decoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(new[] { ':' }, 2);
+                    Tuple<string, string> user = new Tuple<string, string>(decoded[0], decoded[1]);
                     var loginDetail = db.LabOnBoardings.Where(t => t.LabUsername == user.Item1 && t.LabPassword != null).AsEnumerable().Where(t => BCrypt.Net.BCrypt.Verify(user.Item2, t.LabPassword)).FirstOrDefault();
                     if (loginDetail != null)
                     {
@@ -32,21 +31,21 @@ namespace HealthLineApi.Authorization
                     }
                     else
                     {
-                        res.Message = ("Invalid Credentials.");
+                        res.Message = "Invalid Credentials.";
                         res.ResponseCode = "0005";
                         return res;
                     }
                 }
                 else
                 {
-                    res.Message = ("Invalid Authorization type provided.").ToString();
+                    res.Message = "Invalid Authorization type provided.";
                     res.ResponseCode = "0011";
                     return res;
                 }
             }
             else
             {
-                res.Message = ("Please Provide the Header.").ToString();
+                res.Message = "Please Provide the Header.";
                 res.ResponseCode = "0020";
                 return res;
             }
@@ -54,15 +53,14 @@ namespace HealthLineApi.Authorization
         public SimpleResult AuthorizationCheckInApp()
         {
             SimpleResult res = new SimpleResult();
-            string authHeader;
-            authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
+            string authHeader = WebOperationContext.Current.IncomingRequest.Headers["Authorization"];
             if (authHeader != null && authHeader != string.Empty)
             {
                 if (authHeader.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
                 {
                     var credentials = authHeader.Substring(6);
-                    string[] endoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(new[] { ':' }, 2);
-                    Tuple<string, string> user = new Tuple<string, string>(endoded[0], endoded[1]);
+                    string[] decoded = Encoding.ASCII.GetString(Convert.FromBase64String(credentials)).Split(new[] { ':' }, 2);
+                    Tuple<string, string> user = new Tuple<string, string>(decoded[0], decoded[1]);
                     if (user.Item1 == "YOUR_APP_USERNAME" && user.Item2 == "YOUR_APP_PASSWORD")
                     {
                         res.Message = "Success";
@@ -71,21 +69,21 @@ namespace HealthLineApi.Authorization
                     }
                     else
                     {
-                        res.Message = ("Invalid Credentials.");
+                        res.Message = "Invalid Credentials.";
                         res.ResponseCode = "0005";
                         return res;
                     }
                 }
                 else
                 {
-                    res.Message = ("Invalid Authorization type provided.").ToString();
+                    res.Message = "Invalid Authorization type provided.";
                     res.ResponseCode = "0011";
                     return res;
                 }
             }
             else
             {
-                res.Message = ("Please Provide the Header.").ToString();
+                res.Message = "Please Provide the Header.";
                 res.ResponseCode = "0020";
                 return res;
             }
